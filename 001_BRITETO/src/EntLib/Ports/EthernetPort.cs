@@ -138,7 +138,7 @@ namespace BRITETO.EntLib.Ports
         {
             if (!this.IsOpen)
             {
-                throw new IOException("端口未打开");
+                throw new IOException("The port is not open.");
             }
             return this.client;
         }

@@ -1,6 +1,7 @@
 using BRITETO.Printer;
 using PrinterStandIn;
 using System;
+using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Sockets;
@@ -115,7 +116,7 @@ namespace JalnoTra.Tests
         }
 
         [Fact]
-        public void SavingSettingsOfAPrinterThatNeverAnswersStayUnset()
+        public void SavingSettingsOfAPrinterThatNeverAnswersStayUnsetAndAreNotSaved()
         {
             TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
             silent.Start();
@@ -126,7 +127,14 @@ namespace JalnoTra.Tests
 
             Assert.Equal(new[] { "Reduce top margin" + Environment.NewLine + "The printer's answer could not be read." }, texts);
             Assert.All(Combos(form), c => Assert.Equal(-1, c.SelectedIndex));
+
+            texts = MessageBoxes.CloseDuring(((Button)form.Controls["btnSetting"]).PerformClick);
             form.Close();
+
+            Assert.Equal(new[] { "Saving the settings failed." }, texts);
+            MemoryStream received = new MemoryStream();
+            silent.AcceptTcpClient().GetStream().CopyTo(received);
+            Assert.Equal(new byte[] { 0x1D, 0x28, 0x45, 0x02, 0x00, 0x06, 0x65 }, received.ToArray());
             silent.Stop();
         }
 

@@ -24,6 +24,12 @@ namespace JalnoTra
         {
             try
             {
+                if (this.cmbVerticalSpacingSaving.SelectedIndex < 0 || (!GlobalConst.IsbtnSellPrint_Space.Contains(this.printer.ModelName)
+                    && (this.cmbMoreTopSpace.SelectedIndex < 0 || this.cmbMoreBottonSpace.SelectedIndex < 0 || this.cmbNewLineSaving.SelectedIndex < 0 || this.cmbHeightOfBarcode.SelectedIndex < 0)))
+                {
+                    MessageBox.Show(MyResources.SavingSettingError);
+                    return;
+                }
                 byte[] byteValue = new byte[]
                 {
                     29,

@@ -72,7 +72,7 @@ namespace JalnoTra
             }
         }
 
-        private void FormSetSecretKey_Load(object sender, EventArgs e)
+        private void FormSetManufactureDate_Load(object sender, EventArgs e)
         {
             this.dtManufacture.Value = DateTime.Now;
         }
@@ -132,7 +132,7 @@ namespace JalnoTra
             this.MinimizeBox = false;
             this.Name = "FormSetManufactureDate";
             this.ShowIcon = false;
-            this.Load += new System.EventHandler(this.FormSetSecretKey_Load);
+            this.Load += new System.EventHandler(this.FormSetManufactureDate_Load);
             this.ResumeLayout(false);
             this.PerformLayout();
         }

@@ -166,63 +166,63 @@ namespace JalnoTra
                 batchBuffer[6] = 0x65;
                 this.printer.WriteData(batchBuffer, 7);
                 System.Threading.Thread.Sleep(50);
-                this.printer.ReadDataUtilEOF(collectDataBuffer, 0, (byte)0, 20);
+                this.printer.ReadDataUtilEOF(collectDataBuffer, 0, 0, 20);
 
                 if (collectDataBuffer[ 6] < 48)
                 {
                     MessageBox.Show(this.label1.Text + Environment.NewLine + MyResources.ReciveDataError);
                     return;
                 }
-                this.cmbMoreTopSpace.SelectedIndex = (int)(collectDataBuffer[6] - 48);
+                this.cmbMoreTopSpace.SelectedIndex = collectDataBuffer[6] - 48;
 
                 batchBuffer[6] = 0x66;
                 this.printer.WriteData(batchBuffer, 7);
                 System.Threading.Thread.Sleep(50);
-                this.printer.ReadDataUtilEOF(collectDataBuffer, 0, (byte)0, 20);
+                this.printer.ReadDataUtilEOF(collectDataBuffer, 0, 0, 20);
 
                 if (collectDataBuffer[6] < 48)
                 {
                     MessageBox.Show(this.label2.Text + Environment.NewLine + MyResources.ReciveDataError);
                     return;
                 }
-                this.cmbMoreBottonSpace.SelectedIndex = (int)(collectDataBuffer[6] - 48);
+                this.cmbMoreBottonSpace.SelectedIndex = collectDataBuffer[6] - 48;
 
                 batchBuffer[6] = 0x68;
                 this.printer.WriteData(batchBuffer, 7);
                 System.Threading.Thread.Sleep(50);
-                this.printer.ReadDataUtilEOF(collectDataBuffer, 0, (byte)0, 20);
+                this.printer.ReadDataUtilEOF(collectDataBuffer, 0, 0, 20);
 
                 if (collectDataBuffer[6] < 48)
                 {
                     MessageBox.Show(this.label4.Text + Environment.NewLine + MyResources.ReciveDataError);
                     return;
                 }
-                this.cmbNewLineSaving.SelectedIndex = (int)(collectDataBuffer[6] - 48);
+                this.cmbNewLineSaving.SelectedIndex = collectDataBuffer[6] - 48;
 
                 batchBuffer[6] = 0x69;
                 this.printer.WriteData(batchBuffer, 7);
                 System.Threading.Thread.Sleep(50);
-                this.printer.ReadDataUtilEOF(collectDataBuffer, 0, (byte)0, 20);
+                this.printer.ReadDataUtilEOF(collectDataBuffer, 0, 0, 20);
 
                 if (collectDataBuffer[6] < 48)
                 {
                     MessageBox.Show(this.label5.Text + Environment.NewLine + MyResources.ReciveDataError);
                     return;
                 }
-                this.cmbHeightOfBarcode.SelectedIndex = (int)(collectDataBuffer[6] - 48);
+                this.cmbHeightOfBarcode.SelectedIndex = collectDataBuffer[6] - 48;
             }
             //103
             batchBuffer[6] = 0x67;
             this.printer.WriteData(batchBuffer, 7);
             System.Threading.Thread.Sleep(50);
-            this.printer.ReadDataUtilEOF(collectDataBuffer, 0, (byte)0, 20);
+            this.printer.ReadDataUtilEOF(collectDataBuffer, 0, 0, 20);
 
             if (collectDataBuffer[6] < 48)
             {
                 MessageBox.Show(this.label3.Text + Environment.NewLine + MyResources.ReciveDataError);
                 return;
             }
-            this.cmbVerticalSpacingSaving.SelectedIndex = (int)(collectDataBuffer[6] - 48);
+            this.cmbVerticalSpacingSaving.SelectedIndex = collectDataBuffer[6] - 48;
         }
 
         private void frmSavingPrintSetting_FormClosed(object sender, FormClosedEventArgs e)
